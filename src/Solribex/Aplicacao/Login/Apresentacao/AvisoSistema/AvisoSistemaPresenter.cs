@@ -1,0 +1,6 @@
+namespace Solribex.Aplicacao.Login.Apresentacao.AvisoSistema
+{
+    public class AvisoSistemaPresenter : Solribex.Presentation.Presenter
+    {
+    }
+}

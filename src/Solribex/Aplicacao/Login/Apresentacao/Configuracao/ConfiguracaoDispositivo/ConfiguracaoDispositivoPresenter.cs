@@ -1,0 +1,6 @@
+namespace Solribex.Aplicacao.Login.Apresentacao.Configuracao.ConfiguracaoDispositivo
+{
+    public class ConfiguracaoDispositivoPresenter : Solribex.Presentation.Presenter
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace Solribex.Aplicacao.Login.Apresentacao.GerenciamentoTrabalho.BuscarTrabalho
+{
+    public class BuscarTrabalhoPresenter : Solribex.Presentation.Presenter
+    {
+    }
+}

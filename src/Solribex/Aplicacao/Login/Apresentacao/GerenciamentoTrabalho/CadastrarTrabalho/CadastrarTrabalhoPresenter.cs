@@ -1,0 +1,6 @@
+namespace Solribex.Aplicacao.Login.Apresentacao.GerenciamentoTrabalho.CadastrarTrabalho
+{
+    public class CadastrarTrabalhoPresenter : Solribex.Presentation.Presenter
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace Solribex.Aplicacao.Login.Apresentacao.GerenciamentoTrabalho.GerenciarPlanejamentoTrabalho.InformacoesMapaPlanejamentoTrabalho
+{
+    public class InformacoesMapaPlanejamentoTrabalhoPresenter : Solribex.Presentation.Presenter
+    {
+    }
+}

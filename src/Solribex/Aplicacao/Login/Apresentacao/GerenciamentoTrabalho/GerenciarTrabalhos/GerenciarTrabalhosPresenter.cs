@@ -1,0 +1,6 @@
+namespace Solribex.Aplicacao.Login.Apresentacao.GerenciamentoTrabalho.GerenciarTrabalhos
+{
+    public class GerenciarTrabalhosPresenter : Solribex.Presentation.Presenter
+    {
+    }
+}

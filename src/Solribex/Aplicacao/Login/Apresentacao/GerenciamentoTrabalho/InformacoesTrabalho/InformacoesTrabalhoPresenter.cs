@@ -1,0 +1,6 @@
+namespace Solribex.Aplicacao.Login.Apresentacao.GerenciamentoTrabalho.InformacoesTrabalho
+{
+    public class InformacoesTrabalhoPresenter : Solribex.Presentation.Presenter
+    {
+    }
+}

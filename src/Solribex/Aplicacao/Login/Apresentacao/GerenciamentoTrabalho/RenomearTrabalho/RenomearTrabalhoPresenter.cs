@@ -1,0 +1,6 @@
+namespace Solribex.Aplicacao.Login.Apresentacao.GerenciamentoTrabalho.RenomearTrabalho
+{
+    public class RenomearTrabalhoPresenter : Solribex.Presentation.Presenter
+    {
+    }
+}

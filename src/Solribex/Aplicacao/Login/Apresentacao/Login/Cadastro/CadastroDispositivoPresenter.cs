@@ -1,0 +1,6 @@
+namespace Solribex.Aplicacao.Login.Apresentacao.Login.Cadastro
+{
+    public class CadastroDispositivoPresenter : Solribex.Presentation.Presenter
+    {
+    }
+}

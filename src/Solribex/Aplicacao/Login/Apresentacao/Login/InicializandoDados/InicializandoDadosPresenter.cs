@@ -1,0 +1,6 @@
+namespace Solribex.Aplicacao.Login.Apresentacao.Login.InicializandoDados
+{
+    public class InicializandoDadosPresenter : Solribex.Presentation.Presenter
+    {
+    }
+}

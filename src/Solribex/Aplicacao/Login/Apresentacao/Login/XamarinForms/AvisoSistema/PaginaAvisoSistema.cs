@@ -1,0 +1,6 @@
+namespace Solribex.Aplicacao.Login.Apresentacao.Login.XamarinForms.AvisoSistema
+{
+    public class PaginaAvisoSistema : Xamarin.Forms.ContentPage
+    {
+    }
+}

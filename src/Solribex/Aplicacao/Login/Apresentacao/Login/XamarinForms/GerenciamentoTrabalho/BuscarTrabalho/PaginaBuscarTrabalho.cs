@@ -1,0 +1,6 @@
+namespace Solribex.Aplicacao.Login.Apresentacao.Login.XamarinForms.GerenciamentoTrabalho.BuscarTrabalho
+{
+    public class PaginaBuscarTrabalho : Xamarin.Forms.ContentPage
+    {
+    }
+}

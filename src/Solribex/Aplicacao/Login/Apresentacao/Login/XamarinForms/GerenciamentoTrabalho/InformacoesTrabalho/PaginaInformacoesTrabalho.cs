@@ -1,0 +1,6 @@
+namespace Solribex.Aplicacao.Login.Apresentacao.Login.XamarinForms.GerenciamentoTrabalho.InformacoesTrabalho
+{
+    public class PaginaInformacoesTrabalho : Xamarin.Forms.ContentPage
+    {
+    }
+}

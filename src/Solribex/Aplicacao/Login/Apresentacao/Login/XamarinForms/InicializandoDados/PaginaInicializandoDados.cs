@@ -1,0 +1,6 @@
+namespace Solribex.Aplicacao.Login.Apresentacao.Login.XamarinForms.InicializandoDados
+{
+    public class PaginaInicializandoDados : Xamarin.Forms.ContentPage
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace Solribex.Aplicacao.Login.Apresentacao.Login.XamarinForms.Principal
+{
+    public class PaginaPrincipal : Xamarin.Forms.ContentPage
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace Solribex.Aplicacao.Login.Apresentacao.XamarinForms.ProprietarioDispositivo.AlterarClienteDispositivo
+{
+    public class PaginaAlterarClienteDispositivo : Xamarin.Forms.ContentPage
+    {
+    }
+}
