@@ -1,7 +1,9 @@
 using System;
 using System.Linq;
 using Microsoft.Extensions.DependencyInjection;
+using Solribex.Aplicacao.Login.Apresentacao.Infraestrutura.XamarinForms;
 using Solribex.Aplicacao.Login.Apresentacao.Infraestrutura.XamarinForms.InjecaoDependencia;
+using Solribex.Aplicacao.Login.Apresentacao.Login.XamarinForms.Principal;
 using Solribex.Presentation;
 using Xunit;
 
@@ -29,5 +31,12 @@ public class LoginTests
             Assert.NotSame(first.View, second.View);
         }
         Assert.Throws<InvalidOperationException>(() => container.GetRequiredService<UnlistedPresenter>());
+    }
+
+    [Fact]
+    public void AppOpensTheMainScreen()
+    {
+        HostPlatform.Init();
+        Assert.IsType<PaginaPrincipal>(new App().MainPage);
     }
 }
